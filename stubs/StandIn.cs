@@ -150,7 +150,8 @@ namespace StandIn {
             if (rows.Count == 0) {
                 throw new ArgumentException("Operation not served: no table " + table);
             }
-            return rows.Where(r => given.Where(p => !Paging.Contains(p.Key)).All(p => r.Elements().Any(
+            // The rows hold on every date, so GetBank's date leaves them all in.
+            return rows.Where(r => given.Where(p => !Paging.Contains(p.Key) && p.Key != "date").All(p => r.Elements().Any(
                 e => string.Equals(e.Name.LocalName, p.Key, StringComparison.OrdinalIgnoreCase) && e.Value == p.Value)));
         }
     }

@@ -50,6 +50,7 @@ namespace WebService.Tests {
         [Fact]
         public async Task GetBankFindsABankByItsCodeAndNumbers() {
             Assert.Equal(new string[] { "Druga banka a.d." }, Rows(this.service.GetBank(null, 160, null, null, null), "Name"));
+            Assert.Equal(new string[] { "Druga banka a.d." }, Rows(this.service.GetBank(null, 160, null, null, "14.12.2026"), "Name"));
             Assert.Equal(new string[] { "Narodna banka" }, Rows(await Task.Factory.FromAsync(this.service.BeginGetBank(null, null, 7001003, "100000103", null, null, null), this.service.EndGetBank), "Name"));
             Assert.Equal(new string[] { "Prva banka a.d." }, Rows(await Completed<string>(done => {
                 this.service.GetBankCompleted += (sender, e) => done(() => e.Result);
