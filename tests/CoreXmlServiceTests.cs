@@ -33,7 +33,7 @@ namespace WebService.Tests {
             Assert.Equal(1L, await Task.Factory.FromAsync(this.service.BeginGetActivityCount(null, 4791, null, null), this.service.EndGetActivityCount));
             Assert.Equal(1L, await Completed<long>(done => {
                 this.service.GetActivityCountCompleted += (sender, e) => done(() => e.Result);
-                this.service.GetActivityCountAsync((System.Guid?)new System.Guid("a0000000-0000-4000-8000-000000000002"), 6201);
+                this.service.GetActivityCountAsync(new System.Guid("a0000000-0000-4000-8000-000000000002"), 6201);
             }));
         }
         
@@ -43,7 +43,7 @@ namespace WebService.Tests {
             Assert.Equal(new string[] { "6419" }, Rows(await Task.Factory.FromAsync(this.service.BeginGetActivity(null, 6419, null, null, null, null), this.service.EndGetActivity), "ActivityCode"));
             Assert.Equal(new string[] { "4791" }, Rows(await Completed<string>(done => {
                 this.service.GetActivityCompleted += (sender, e) => done(() => e.Result);
-                this.service.GetActivityAsync((System.Guid?)new System.Guid("a0000000-0000-4000-8000-000000000003"), 4791, 1L, 1L);
+                this.service.GetActivityAsync(new System.Guid("a0000000-0000-4000-8000-000000000003"), 4791, 1L, 1L);
             }), "ActivityCode"));
         }
         
@@ -54,7 +54,7 @@ namespace WebService.Tests {
             Assert.Equal(new string[] { "Narodna banka" }, Rows(await Task.Factory.FromAsync(this.service.BeginGetBank(null, null, 7001003, "100000103", null, null, null), this.service.EndGetBank), "Name"));
             Assert.Equal(new string[] { "Prva banka a.d." }, Rows(await Completed<string>(done => {
                 this.service.GetBankCompleted += (sender, e) => done(() => e.Result);
-                this.service.GetBankAsync((System.Guid?)new System.Guid("b0000000-0000-4000-8000-000000000001"), 105, 7001001, "100000101", null);
+                this.service.GetBankAsync(new System.Guid("b0000000-0000-4000-8000-000000000001"), 105, 7001001, "100000101", null);
             }), "Name"));
         }
         
@@ -84,7 +84,7 @@ namespace WebService.Tests {
             Assert.Equal(1L, await Task.Factory.FromAsync(this.service.BeginGetCompanyCount(null, null, "Mlin a.d.", "Čačak", null, null, null, null), this.service.EndGetCompanyCount));
             Assert.Equal(1L, await Completed<long>(done => {
                 this.service.GetCompanyCountCompleted += (sender, e) => done(() => e.Result);
-                this.service.GetCompanyCountAsync((System.Guid?)new System.Guid("c0000000-0000-4000-8000-000000000002"), 2002, "Softver Niš d.o.o.", "Niš", 8002002, 200000202);
+                this.service.GetCompanyCountAsync(new System.Guid("c0000000-0000-4000-8000-000000000002"), 2002, "Softver Niš d.o.o.", "Niš", 8002002, 200000202);
             }));
         }
         
@@ -94,7 +94,7 @@ namespace WebService.Tests {
             Assert.Equal(new string[] { "Softver Niš d.o.o." }, Rows(await Task.Factory.FromAsync(this.service.BeginGetCompany(null, null, "Softver Niš d.o.o.", null, 8002002, null, null, null, null, null), this.service.EndGetCompany), "Name"));
             Assert.Equal(new string[] { "Pekara Žito d.o.o." }, Rows(await Completed<string>(done => {
                 this.service.GetCompanyCompleted += (sender, e) => done(() => e.Result);
-                this.service.GetCompanyAsync((System.Guid?)new System.Guid("c0000000-0000-4000-8000-000000000001"), 2001, "Pekara Žito d.o.o.", "Čačak", 8002001, 200000201, 1L, 1L);
+                this.service.GetCompanyAsync(new System.Guid("c0000000-0000-4000-8000-000000000001"), 2001, "Pekara Žito d.o.o.", "Čačak", 8002001, 200000201, 1L, 1L);
             }), "Name"));
         }
         
@@ -124,7 +124,7 @@ namespace WebService.Tests {
             Assert.Equal(new string[] { "Srbija" }, Rows(await Task.Factory.FromAsync(this.service.BeginGetCountry(null, 688, null, "SRB", null, null, null), this.service.EndGetCountry), "Name"));
             Assert.Equal(new string[] { "Američka Samoa" }, Rows(await Completed<string>(done => {
                 this.service.GetCountryCompleted += (sender, e) => done(() => e.Result);
-                this.service.GetCountryAsync((System.Guid?)new System.Guid("d0000000-0000-4000-8000-000000000016"), 16, "016", "ASM", "AS");
+                this.service.GetCountryAsync(new System.Guid("d0000000-0000-4000-8000-000000000016"), 16, "016", "ASM", "AS");
             }), "Name"));
         }
         
@@ -134,24 +134,24 @@ namespace WebService.Tests {
             Assert.Equal(new string[] { "Srbija" }, Rows(await Task.Factory.FromAsync(this.service.BeginGetCountryByCurrency(null, 941, null, null, null, null), this.service.EndGetCountryByCurrency), "Name"));
             Assert.Equal(new string[] { "Američka Samoa" }, Rows(await Completed<string>(done => {
                 this.service.GetCountryByCurrencyCompleted += (sender, e) => done(() => e.Result);
-                this.service.GetCountryByCurrencyAsync((System.Guid?)new System.Guid("e0000000-0000-4000-8000-000000000840"), 840, "840", "USD");
+                this.service.GetCountryByCurrencyAsync(new System.Guid("e0000000-0000-4000-8000-000000000840"), 840, "840", "USD");
             }), "Name"));
         }
         
         [Fact]
         public async Task GetCurrencyConvertibleFindsConvertibleCurrenciesByGroup() {
-            Assert.Equal(new string[] { "EUR", "USD" }, Rows(this.service.GetCurrencyConvertible(null, (short)1), "CurrencyCodeAlfaChar"));
+            Assert.Equal(new string[] { "EUR", "USD" }, Rows(this.service.GetCurrencyConvertible(null, 1), "CurrencyCodeAlfaChar"));
             Assert.Equal(new string[] { "RSD" }, Rows(await Task.Factory.FromAsync(this.service.BeginGetCurrencyConvertible(941, null, null, null), this.service.EndGetCurrencyConvertible), "CurrencyCodeAlfaChar"));
             Assert.Equal(new string[] { "EUR" }, Rows(await Completed<string>(done => {
                 this.service.GetCurrencyConvertibleCompleted += (sender, e) => done(() => e.Result);
-                this.service.GetCurrencyConvertibleAsync(978, (short)1);
+                this.service.GetCurrencyConvertibleAsync(978, 1);
             }), "CurrencyCodeAlfaChar"));
         }
         
         [Fact]
         public async Task GetCurrencyGroupFindsCurrencyGroups() {
-            Assert.Equal(new string[] { "Nekonvertibilne valute" }, Rows(this.service.GetCurrencyGroup((short)2), "Name"));
-            Assert.Equal(new string[] { "Konvertibilne valute" }, Rows(await Task.Factory.FromAsync(this.service.BeginGetCurrencyGroup((short)1, null, null), this.service.EndGetCurrencyGroup), "Name"));
+            Assert.Equal(new string[] { "Nekonvertibilne valute" }, Rows(this.service.GetCurrencyGroup(2), "Name"));
+            Assert.Equal(new string[] { "Konvertibilne valute" }, Rows(await Task.Factory.FromAsync(this.service.BeginGetCurrencyGroup(1, null, null), this.service.EndGetCurrencyGroup), "Name"));
             Assert.Equal(new string[] { "Konvertibilne valute", "Nekonvertibilne valute" }, Rows(await Completed<string>(done => {
                 this.service.GetCurrencyGroupCompleted += (sender, e) => done(() => e.Result);
                 this.service.GetCurrencyGroupAsync(null);
@@ -160,11 +160,11 @@ namespace WebService.Tests {
         
         [Fact]
         public async Task GetCurrencyDenominationFindsDenominationsOfACurrency() {
-            Assert.Equal(new string[] { "1000", "20" }, Rows(this.service.GetCurrencyDenomination(null, null, (System.Guid?)new System.Guid("e0000000-0000-4000-8000-000000000941"), null, null), "Value"));
+            Assert.Equal(new string[] { "1000", "20" }, Rows(this.service.GetCurrencyDenomination(null, null, new System.Guid("e0000000-0000-4000-8000-000000000941"), null, null), "Value"));
             Assert.Equal(new string[] { "20" }, Rows(await Task.Factory.FromAsync(this.service.BeginGetCurrencyDenomination(null, null, null, 1, 2, null, null), this.service.EndGetCurrencyDenomination), "Value"));
             Assert.Equal(new string[] { "500" }, Rows(await Completed<string>(done => {
                 this.service.GetCurrencyDenominationCompleted += (sender, e) => done(() => e.Result);
-                this.service.GetCurrencyDenominationAsync((System.Guid?)new System.Guid("f0000000-0000-4000-8000-000000000003"), 3, (System.Guid?)new System.Guid("e0000000-0000-4000-8000-000000000978"), 2, 1);
+                this.service.GetCurrencyDenominationAsync(new System.Guid("f0000000-0000-4000-8000-000000000003"), 3, new System.Guid("e0000000-0000-4000-8000-000000000978"), 2, 1);
             }), "Value"));
         }
         
@@ -194,17 +194,17 @@ namespace WebService.Tests {
             Assert.Equal(new string[] { "Američki dolar" }, Rows(await Task.Factory.FromAsync(this.service.BeginGetCurrency(null, null, "840", "USD", null, null), this.service.EndGetCurrency), "Name"));
             Assert.Equal(new string[] { "Srpski dinar" }, Rows(await Completed<string>(done => {
                 this.service.GetCurrencyCompleted += (sender, e) => done(() => e.Result);
-                this.service.GetCurrencyAsync((System.Guid?)new System.Guid("e0000000-0000-4000-8000-000000000941"), 941, "941", "RSD");
+                this.service.GetCurrencyAsync(new System.Guid("e0000000-0000-4000-8000-000000000941"), 941, "941", "RSD");
             }), "Name"));
         }
         
         [Fact]
         public async Task GetCurrencyByCountryFindsTheCurrenciesOfACountry() {
             Assert.Equal(new string[] { "EUR" }, Rows(this.service.GetCurrencyByCountry(null, null, null, "MNE", null), "CurrencyCodeAlfaChar"));
-            Assert.Equal(new string[] { "RSD" }, Rows(await Task.Factory.FromAsync(this.service.BeginGetCurrencyByCountry((System.Guid?)new System.Guid("d0000000-0000-4000-8000-000000000688"), null, null, null, "RS", null, null), this.service.EndGetCurrencyByCountry), "CurrencyCodeAlfaChar"));
+            Assert.Equal(new string[] { "RSD" }, Rows(await Task.Factory.FromAsync(this.service.BeginGetCurrencyByCountry(new System.Guid("d0000000-0000-4000-8000-000000000688"), null, null, null, "RS", null, null), this.service.EndGetCurrencyByCountry), "CurrencyCodeAlfaChar"));
             Assert.Equal(new string[] { "USD" }, Rows(await Completed<string>(done => {
                 this.service.GetCurrencyByCountryCompleted += (sender, e) => done(() => e.Result);
-                this.service.GetCurrencyByCountryAsync((System.Guid?)new System.Guid("d0000000-0000-4000-8000-000000000016"), 16, "016", "ASM", "AS");
+                this.service.GetCurrencyByCountryAsync(new System.Guid("d0000000-0000-4000-8000-000000000016"), 16, "016", "ASM", "AS");
             }), "CurrencyCodeAlfaChar"));
         }
         
@@ -214,17 +214,17 @@ namespace WebService.Tests {
             Assert.Equal(new string[] { "Beogradski region", "Region Vojvodine" }, Rows(await Task.Factory.FromAsync(this.service.BeginGetRegion(null, null, null, null), this.service.EndGetRegion), "Name"));
             Assert.Equal(new string[] { "Beogradski region" }, Rows(await Completed<string>(done => {
                 this.service.GetRegionCompleted += (sender, e) => done(() => e.Result);
-                this.service.GetRegionAsync((System.Guid?)new System.Guid("10000000-0000-4000-8000-000000000001"), 1);
+                this.service.GetRegionAsync(new System.Guid("10000000-0000-4000-8000-000000000001"), 1);
             }), "Name"));
         }
         
         [Fact]
         public async Task GetMunicipalityFindsMunicipalities() {
             Assert.Equal(new string[] { "Novi Sad" }, Rows(this.service.GetMunicipality(null, 80063), "Name"));
-            Assert.Equal(new string[] { "Stari grad" }, Rows(await Task.Factory.FromAsync(this.service.BeginGetMunicipality((System.Guid?)new System.Guid("20000000-0000-4000-8000-000000000001"), null, null, null), this.service.EndGetMunicipality), "Name"));
+            Assert.Equal(new string[] { "Stari grad" }, Rows(await Task.Factory.FromAsync(this.service.BeginGetMunicipality(new System.Guid("20000000-0000-4000-8000-000000000001"), null, null, null), this.service.EndGetMunicipality), "Name"));
             Assert.Equal(new string[] { "Novi Sad" }, Rows(await Completed<string>(done => {
                 this.service.GetMunicipalityCompleted += (sender, e) => done(() => e.Result);
-                this.service.GetMunicipalityAsync((System.Guid?)new System.Guid("20000000-0000-4000-8000-000000000002"), 80063);
+                this.service.GetMunicipalityAsync(new System.Guid("20000000-0000-4000-8000-000000000002"), 80063);
             }), "Name"));
         }
         
@@ -234,7 +234,7 @@ namespace WebService.Tests {
             Assert.Equal(1L, await Task.Factory.FromAsync(this.service.BeginGetSettlementCount(null, 704001, null, null), this.service.EndGetSettlementCount));
             Assert.Equal(1L, await Completed<long>(done => {
                 this.service.GetSettlementCountCompleted += (sender, e) => done(() => e.Result);
-                this.service.GetSettlementCountAsync((System.Guid?)new System.Guid("30000000-0000-4000-8000-000000000003"), 704001);
+                this.service.GetSettlementCountAsync(new System.Guid("30000000-0000-4000-8000-000000000003"), 704001);
             }));
         }
         
@@ -244,7 +244,7 @@ namespace WebService.Tests {
             Assert.Equal(new string[] { "Beograd", "Novi Sad" }, Rows(await Task.Factory.FromAsync(this.service.BeginGetSettlement(null, null, null, 2L, null, null), this.service.EndGetSettlement), "Name"));
             Assert.Equal(new string[] { "Novi Sad" }, Rows(await Completed<string>(done => {
                 this.service.GetSettlementCompleted += (sender, e) => done(() => e.Result);
-                this.service.GetSettlementAsync((System.Guid?)new System.Guid("30000000-0000-4000-8000-000000000002"), 801001, 1L, 1L);
+                this.service.GetSettlementAsync(new System.Guid("30000000-0000-4000-8000-000000000002"), 801001, 1L, 1L);
             }), "Name"));
         }
         
